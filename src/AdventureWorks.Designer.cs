@@ -8,8 +8,8 @@ namespace ExecutiveDashboard.Web
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
     [global::System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(FactResellerSales.FactResellerSalesMetadata))]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="AdventureWorksDWAZ2008R2XLabsModel", Name="FactResellerSales")]
-    public class FactResellerSales : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="AdventureWorksDWAZ2008R2XLabsModel", Name="FactResellerSales")]
+    public class FactResellerSales : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         
         /// <summary>
@@ -47,7 +47,7 @@ namespace ExecutiveDashboard.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int ProductKey
         {
             get
@@ -57,7 +57,7 @@ namespace ExecutiveDashboard.Web
             set
             {
                 this.ReportPropertyChanging("ProductKey");
-                _ProductKey = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ProductKey = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ProductKey");
             }
         }
@@ -67,7 +67,7 @@ namespace ExecutiveDashboard.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int OrderDateKey
         {
             get
@@ -77,7 +77,7 @@ namespace ExecutiveDashboard.Web
             set
             {
                 this.ReportPropertyChanging("OrderDateKey");
-                _OrderDateKey = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _OrderDateKey = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("OrderDateKey");
             }
         }
@@ -87,7 +87,7 @@ namespace ExecutiveDashboard.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int DueDateKey
         {
             get
@@ -97,7 +97,7 @@ namespace ExecutiveDashboard.Web
             set
             {
                 this.ReportPropertyChanging("DueDateKey");
-                _DueDateKey = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DueDateKey = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("DueDateKey");
             }
         }
@@ -107,7 +107,7 @@ namespace ExecutiveDashboard.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int ShipDateKey
         {
             get
@@ -117,7 +117,7 @@ namespace ExecutiveDashboard.Web
             set
             {
                 this.ReportPropertyChanging("ShipDateKey");
-                _ShipDateKey = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ShipDateKey = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ShipDateKey");
             }
         }
@@ -127,7 +127,7 @@ namespace ExecutiveDashboard.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int ResellerKey
         {
             get
@@ -137,7 +137,7 @@ namespace ExecutiveDashboard.Web
             set
             {
                 this.ReportPropertyChanging("ResellerKey");
-                _ResellerKey = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ResellerKey = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ResellerKey");
             }
         }
@@ -147,7 +147,7 @@ namespace ExecutiveDashboard.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int EmployeeKey
         {
             get
@@ -157,7 +157,7 @@ namespace ExecutiveDashboard.Web
             set
             {
                 this.ReportPropertyChanging("EmployeeKey");
-                _EmployeeKey = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EmployeeKey = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("EmployeeKey");
             }
         }
@@ -167,7 +167,7 @@ namespace ExecutiveDashboard.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int PromotionKey
         {
             get
@@ -177,7 +177,7 @@ namespace ExecutiveDashboard.Web
             set
             {
                 this.ReportPropertyChanging("PromotionKey");
-                _PromotionKey = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PromotionKey = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("PromotionKey");
             }
         }
@@ -187,7 +187,7 @@ namespace ExecutiveDashboard.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int CurrencyKey
         {
             get
@@ -197,7 +197,7 @@ namespace ExecutiveDashboard.Web
             set
             {
                 this.ReportPropertyChanging("CurrencyKey");
-                _CurrencyKey = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CurrencyKey = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CurrencyKey");
             }
         }
@@ -207,7 +207,7 @@ namespace ExecutiveDashboard.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int SalesTerritoryKey
         {
             get
@@ -217,7 +217,7 @@ namespace ExecutiveDashboard.Web
             set
             {
                 this.ReportPropertyChanging("SalesTerritoryKey");
-                _SalesTerritoryKey = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SalesTerritoryKey = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("SalesTerritoryKey");
             }
         }
@@ -227,7 +227,7 @@ namespace ExecutiveDashboard.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public string SalesOrderNumber
         {
             get
@@ -239,7 +239,7 @@ namespace ExecutiveDashboard.Web
                 if (_SalesOrderNumber != value)
                 {
                     this.ReportPropertyChanging("SalesOrderNumber");
-                    _SalesOrderNumber = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _SalesOrderNumber = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("SalesOrderNumber");
                 }
             }
@@ -250,7 +250,7 @@ namespace ExecutiveDashboard.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public byte SalesOrderLineNumber
         {
             get
@@ -262,7 +262,7 @@ namespace ExecutiveDashboard.Web
                 if (_SalesOrderLineNumber != value)
                 {
                     this.ReportPropertyChanging("SalesOrderLineNumber");
-                    _SalesOrderLineNumber = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _SalesOrderLineNumber = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("SalesOrderLineNumber");
                 }
             }
@@ -273,7 +273,7 @@ namespace ExecutiveDashboard.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<byte> RevisionNumber
         {
             get
@@ -283,7 +283,7 @@ namespace ExecutiveDashboard.Web
             set
             {
                 this.ReportPropertyChanging("RevisionNumber");
-                _RevisionNumber = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _RevisionNumber = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("RevisionNumber");
             }
         }
@@ -293,7 +293,7 @@ namespace ExecutiveDashboard.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<short> OrderQuantity
         {
             get
@@ -303,7 +303,7 @@ namespace ExecutiveDashboard.Web
             set
             {
                 this.ReportPropertyChanging("OrderQuantity");
-                _OrderQuantity = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _OrderQuantity = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("OrderQuantity");
             }
         }
@@ -313,7 +313,7 @@ namespace ExecutiveDashboard.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<decimal> UnitPrice
         {
             get
@@ -323,7 +323,7 @@ namespace ExecutiveDashboard.Web
             set
             {
                 this.ReportPropertyChanging("UnitPrice");
-                _UnitPrice = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UnitPrice = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("UnitPrice");
             }
         }
@@ -333,7 +333,7 @@ namespace ExecutiveDashboard.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<decimal> ExtendedAmount
         {
             get
@@ -343,7 +343,7 @@ namespace ExecutiveDashboard.Web
             set
             {
                 this.ReportPropertyChanging("ExtendedAmount");
-                _ExtendedAmount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ExtendedAmount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ExtendedAmount");
             }
         }
@@ -353,7 +353,7 @@ namespace ExecutiveDashboard.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<double> UnitPriceDiscountPct
         {
             get
@@ -363,7 +363,7 @@ namespace ExecutiveDashboard.Web
             set
             {
                 this.ReportPropertyChanging("UnitPriceDiscountPct");
-                _UnitPriceDiscountPct = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UnitPriceDiscountPct = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("UnitPriceDiscountPct");
             }
         }
@@ -373,7 +373,7 @@ namespace ExecutiveDashboard.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<double> DiscountAmount
         {
             get
@@ -383,7 +383,7 @@ namespace ExecutiveDashboard.Web
             set
             {
                 this.ReportPropertyChanging("DiscountAmount");
-                _DiscountAmount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DiscountAmount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("DiscountAmount");
             }
         }
@@ -393,7 +393,7 @@ namespace ExecutiveDashboard.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<decimal> ProductStandardCost
         {
             get
@@ -403,7 +403,7 @@ namespace ExecutiveDashboard.Web
             set
             {
                 this.ReportPropertyChanging("ProductStandardCost");
-                _ProductStandardCost = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ProductStandardCost = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ProductStandardCost");
             }
         }
@@ -413,7 +413,7 @@ namespace ExecutiveDashboard.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<decimal> TotalProductCost
         {
             get
@@ -423,7 +423,7 @@ namespace ExecutiveDashboard.Web
             set
             {
                 this.ReportPropertyChanging("TotalProductCost");
-                _TotalProductCost = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TotalProductCost = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("TotalProductCost");
             }
         }
@@ -433,7 +433,7 @@ namespace ExecutiveDashboard.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<decimal> SalesAmount
         {
             get
@@ -443,7 +443,7 @@ namespace ExecutiveDashboard.Web
             set
             {
                 this.ReportPropertyChanging("SalesAmount");
-                _SalesAmount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SalesAmount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("SalesAmount");
             }
         }
@@ -453,7 +453,7 @@ namespace ExecutiveDashboard.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<decimal> TaxAmt
         {
             get
@@ -463,7 +463,7 @@ namespace ExecutiveDashboard.Web
             set
             {
                 this.ReportPropertyChanging("TaxAmt");
-                _TaxAmt = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TaxAmt = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("TaxAmt");
             }
         }
@@ -473,7 +473,7 @@ namespace ExecutiveDashboard.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<decimal> Freight
         {
             get
@@ -483,7 +483,7 @@ namespace ExecutiveDashboard.Web
             set
             {
                 this.ReportPropertyChanging("Freight");
-                _Freight = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Freight = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Freight");
             }
         }
@@ -493,7 +493,7 @@ namespace ExecutiveDashboard.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string CarrierTrackingNumber
         {
             get
@@ -503,7 +503,7 @@ namespace ExecutiveDashboard.Web
             set
             {
                 this.ReportPropertyChanging("CarrierTrackingNumber");
-                _CarrierTrackingNumber = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _CarrierTrackingNumber = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("CarrierTrackingNumber");
             }
         }
@@ -513,7 +513,7 @@ namespace ExecutiveDashboard.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string CustomerPONumber
         {
             get
@@ -523,7 +523,7 @@ namespace ExecutiveDashboard.Web
             set
             {
                 this.ReportPropertyChanging("CustomerPONumber");
-                _CustomerPONumber = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _CustomerPONumber = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("CustomerPONumber");
             }
         }
@@ -597,8 +597,8 @@ namespace ExecutiveDashboard.Web
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
     [global::System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(FactSalesQuota.FactSalesQuotaMetadata))]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="AdventureWorksDWAZ2008R2XLabsModel", Name="FactSalesQuota")]
-    public class FactSalesQuota : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="AdventureWorksDWAZ2008R2XLabsModel", Name="FactSalesQuota")]
+    public class FactSalesQuota : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         
         /// <summary>
@@ -626,7 +626,7 @@ namespace ExecutiveDashboard.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int SalesQuotaKey
         {
             get
@@ -638,7 +638,7 @@ namespace ExecutiveDashboard.Web
                 if (_SalesQuotaKey != value)
                 {
                     this.ReportPropertyChanging("SalesQuotaKey");
-                    _SalesQuotaKey = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _SalesQuotaKey = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("SalesQuotaKey");
                 }
             }
@@ -649,7 +649,7 @@ namespace ExecutiveDashboard.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int EmployeeKey
         {
             get
@@ -659,7 +659,7 @@ namespace ExecutiveDashboard.Web
             set
             {
                 this.ReportPropertyChanging("EmployeeKey");
-                _EmployeeKey = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EmployeeKey = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("EmployeeKey");
             }
         }
@@ -669,7 +669,7 @@ namespace ExecutiveDashboard.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int DateKey
         {
             get
@@ -679,7 +679,7 @@ namespace ExecutiveDashboard.Web
             set
             {
                 this.ReportPropertyChanging("DateKey");
-                _DateKey = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DateKey = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("DateKey");
             }
         }
@@ -689,7 +689,7 @@ namespace ExecutiveDashboard.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public short CalendarYear
         {
             get
@@ -699,7 +699,7 @@ namespace ExecutiveDashboard.Web
             set
             {
                 this.ReportPropertyChanging("CalendarYear");
-                _CalendarYear = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CalendarYear = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CalendarYear");
             }
         }
@@ -709,7 +709,7 @@ namespace ExecutiveDashboard.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public byte CalendarQuarter
         {
             get
@@ -719,7 +719,7 @@ namespace ExecutiveDashboard.Web
             set
             {
                 this.ReportPropertyChanging("CalendarQuarter");
-                _CalendarQuarter = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CalendarQuarter = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CalendarQuarter");
             }
         }
@@ -729,7 +729,7 @@ namespace ExecutiveDashboard.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public decimal SalesAmountQuota
         {
             get
@@ -739,7 +739,7 @@ namespace ExecutiveDashboard.Web
             set
             {
                 this.ReportPropertyChanging("SalesAmountQuota");
-                _SalesAmountQuota = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SalesAmountQuota = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("SalesAmountQuota");
             }
         }
@@ -777,8 +777,8 @@ namespace ExecutiveDashboard.Web
     [global::System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(FactSurveyResponse.FactSurveyResponseMetadata))]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="AdventureWorksDWAZ2008R2XLabsModel", Name="FactSurveyResponse")]
-    public class FactSurveyResponse : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="AdventureWorksDWAZ2008R2XLabsModel", Name="FactSurveyResponse")]
+    public class FactSurveyResponse : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         
         /// <summary>
@@ -808,7 +808,7 @@ namespace ExecutiveDashboard.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public int SurveyResponseKey
         {
             get
@@ -820,7 +820,7 @@ namespace ExecutiveDashboard.Web
                 if (_SurveyResponseKey != value)
                 {
                     this.ReportPropertyChanging("SurveyResponseKey");
-                    _SurveyResponseKey = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _SurveyResponseKey = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("SurveyResponseKey");
                 }
             }
@@ -831,7 +831,7 @@ namespace ExecutiveDashboard.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int DateKey
         {
             get
@@ -841,7 +841,7 @@ namespace ExecutiveDashboard.Web
             set
             {
                 this.ReportPropertyChanging("DateKey");
-                _DateKey = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DateKey = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("DateKey");
             }
         }
@@ -851,7 +851,7 @@ namespace ExecutiveDashboard.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int CustomerKey
         {
             get
@@ -861,7 +861,7 @@ namespace ExecutiveDashboard.Web
             set
             {
                 this.ReportPropertyChanging("CustomerKey");
-                _CustomerKey = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CustomerKey = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CustomerKey");
             }
         }
@@ -871,7 +871,7 @@ namespace ExecutiveDashboard.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int ProductCategoryKey
         {
             get
@@ -881,7 +881,7 @@ namespace ExecutiveDashboard.Web
             set
             {
                 this.ReportPropertyChanging("ProductCategoryKey");
-                _ProductCategoryKey = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ProductCategoryKey = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ProductCategoryKey");
             }
         }
@@ -891,7 +891,7 @@ namespace ExecutiveDashboard.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public string EnglishProductCategoryName
         {
             get
@@ -901,7 +901,7 @@ namespace ExecutiveDashboard.Web
             set
             {
                 this.ReportPropertyChanging("EnglishProductCategoryName");
-                _EnglishProductCategoryName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _EnglishProductCategoryName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("EnglishProductCategoryName");
             }
         }
@@ -911,7 +911,7 @@ namespace ExecutiveDashboard.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public int ProductSubcategoryKey
         {
             get
@@ -921,7 +921,7 @@ namespace ExecutiveDashboard.Web
             set
             {
                 this.ReportPropertyChanging("ProductSubcategoryKey");
-                _ProductSubcategoryKey = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ProductSubcategoryKey = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ProductSubcategoryKey");
             }
         }
@@ -931,7 +931,7 @@ namespace ExecutiveDashboard.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public string EnglishProductSubcategoryName
         {
             get
@@ -941,7 +941,7 @@ namespace ExecutiveDashboard.Web
             set
             {
                 this.ReportPropertyChanging("EnglishProductSubcategoryName");
-                _EnglishProductSubcategoryName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _EnglishProductSubcategoryName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("EnglishProductSubcategoryName");
             }
         }
@@ -980,8 +980,8 @@ namespace ExecutiveDashboard.Web
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="AdventureWorksDWAZ2008R2XLabsModel", Name="OrdersDetailsView")]
-    public class OrdersDetailsView : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="AdventureWorksDWAZ2008R2XLabsModel", Name="OrdersDetailsView")]
+    public class OrdersDetailsView : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         
         /// <summary>
@@ -999,7 +999,7 @@ namespace ExecutiveDashboard.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public string SalesOrderNumber
         {
             get
@@ -1011,7 +1011,7 @@ namespace ExecutiveDashboard.Web
                 if (_SalesOrderNumber != value)
                 {
                     this.ReportPropertyChanging("SalesOrderNumber");
-                    _SalesOrderNumber = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _SalesOrderNumber = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("SalesOrderNumber");
                 }
             }
@@ -1022,7 +1022,7 @@ namespace ExecutiveDashboard.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.DateTime> OrderDate
         {
             get
@@ -1032,7 +1032,7 @@ namespace ExecutiveDashboard.Web
             set
             {
                 this.ReportPropertyChanging("OrderDate");
-                _OrderDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _OrderDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("OrderDate");
             }
         }
@@ -1042,7 +1042,7 @@ namespace ExecutiveDashboard.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<int> ItemsSold
         {
             get
@@ -1052,7 +1052,7 @@ namespace ExecutiveDashboard.Web
             set
             {
                 this.ReportPropertyChanging("ItemsSold");
-                _ItemsSold = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ItemsSold = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ItemsSold");
             }
         }
@@ -1062,7 +1062,7 @@ namespace ExecutiveDashboard.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<decimal> SalesAmount
         {
             get
@@ -1072,7 +1072,7 @@ namespace ExecutiveDashboard.Web
             set
             {
                 this.ReportPropertyChanging("SalesAmount");
-                _SalesAmount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _SalesAmount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("SalesAmount");
             }
         }
@@ -1082,7 +1082,7 @@ namespace ExecutiveDashboard.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public string Country
         {
             get
@@ -1092,7 +1092,7 @@ namespace ExecutiveDashboard.Web
             set
             {
                 this.ReportPropertyChanging("Country");
-                _Country = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Country = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Country");
             }
         }
@@ -1102,7 +1102,7 @@ namespace ExecutiveDashboard.Web
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<int> ProductsEnum
         {
             get
@@ -1112,7 +1112,7 @@ namespace ExecutiveDashboard.Web
             set
             {
                 this.ReportPropertyChanging("ProductsEnum");
-                _ProductsEnum = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ProductsEnum = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ProductsEnum");
             }
         }

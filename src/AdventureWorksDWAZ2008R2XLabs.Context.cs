@@ -1,8 +1,8 @@
 namespace ExecutiveDashboard.Web
 {
-    using System.Data.EntityClient;
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
     
     public partial class AdventureWorksDWAZ2008R2XLabsEntities : ObjectContext
     {

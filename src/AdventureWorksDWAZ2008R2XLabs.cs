@@ -1,7 +1,7 @@
 namespace ExecutiveDashboard.Web
 {
     using System;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     
     [EdmEntityType(NamespaceName="AdventureWorksDWAZ2008R2XLabsModel", Name="AdventureWorksDWBuildVersion")]

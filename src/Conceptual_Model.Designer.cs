@@ -5,11 +5,11 @@ namespace ExecutiveDashboard.Web
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="AdventureWorksDWAZ2008R2XLabsModel", Name="DimCurrency")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="AdventureWorksDWAZ2008R2XLabsModel", Name="DimCurrency")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
     [global::System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(DimCurrency.DimCurrencyMetadata))]
-    public partial class DimCurrency : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class DimCurrency : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Metadata
         
@@ -67,7 +67,7 @@ namespace ExecutiveDashboard.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 CurrencyKey
         {
@@ -81,7 +81,7 @@ namespace ExecutiveDashboard.Web
                 {
                     OnCurrencyKeyChanging(value);
                     ReportPropertyChanging("CurrencyKey");
-                    _CurrencyKey = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _CurrencyKey = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("CurrencyKey");
                     OnCurrencyKeyChanged();
                 }
@@ -94,7 +94,7 @@ namespace ExecutiveDashboard.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CurrencyAlternateKey
         {
@@ -106,7 +106,7 @@ namespace ExecutiveDashboard.Web
             {
                 OnCurrencyAlternateKeyChanging(value);
                 ReportPropertyChanging("CurrencyAlternateKey");
-                _CurrencyAlternateKey = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _CurrencyAlternateKey = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("CurrencyAlternateKey");
                 OnCurrencyAlternateKeyChanged();
             }
@@ -118,7 +118,7 @@ namespace ExecutiveDashboard.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CurrencyName
         {
@@ -130,7 +130,7 @@ namespace ExecutiveDashboard.Web
             {
                 OnCurrencyNameChanging(value);
                 ReportPropertyChanging("CurrencyName");
-                _CurrencyName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _CurrencyName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("CurrencyName");
                 OnCurrencyNameChanged();
             }
@@ -143,10 +143,10 @@ namespace ExecutiveDashboard.Web
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="AdventureWorksDWAZ2008R2XLabsModel", Name="DimCustomer")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="AdventureWorksDWAZ2008R2XLabsModel", Name="DimCustomer")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class DimCustomer : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class DimCustomer : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new DimCustomer object.
@@ -163,7 +163,7 @@ namespace ExecutiveDashboard.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 CustomerKey
         {
@@ -177,7 +177,7 @@ namespace ExecutiveDashboard.Web
                 {
                     OnCustomerKeyChanging(value);
                     ReportPropertyChanging("CustomerKey");
-                    _CustomerKey = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _CustomerKey = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("CustomerKey");
                     OnCustomerKeyChanged();
                 }
@@ -190,7 +190,7 @@ namespace ExecutiveDashboard.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> GeographyKey
         {
@@ -202,7 +202,7 @@ namespace ExecutiveDashboard.Web
             {
                 OnGeographyKeyChanging(value);
                 ReportPropertyChanging("GeographyKey");
-                _GeographyKey = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _GeographyKey = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("GeographyKey");
                 OnGeographyKeyChanged();
             }
@@ -214,7 +214,7 @@ namespace ExecutiveDashboard.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CustomerAlternateKey
         {
@@ -226,7 +226,7 @@ namespace ExecutiveDashboard.Web
             {
                 OnCustomerAlternateKeyChanging(value);
                 ReportPropertyChanging("CustomerAlternateKey");
-                _CustomerAlternateKey = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _CustomerAlternateKey = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("CustomerAlternateKey");
                 OnCustomerAlternateKeyChanged();
             }
@@ -238,7 +238,7 @@ namespace ExecutiveDashboard.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Title
         {
@@ -250,7 +250,7 @@ namespace ExecutiveDashboard.Web
             {
                 OnTitleChanging(value);
                 ReportPropertyChanging("Title");
-                _Title = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Title = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Title");
                 OnTitleChanged();
             }
@@ -262,7 +262,7 @@ namespace ExecutiveDashboard.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String FirstName
         {
@@ -274,7 +274,7 @@ namespace ExecutiveDashboard.Web
             {
                 OnFirstNameChanging(value);
                 ReportPropertyChanging("FirstName");
-                _FirstName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _FirstName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("FirstName");
                 OnFirstNameChanged();
             }
@@ -286,7 +286,7 @@ namespace ExecutiveDashboard.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MiddleName
         {
@@ -298,7 +298,7 @@ namespace ExecutiveDashboard.Web
             {
                 OnMiddleNameChanging(value);
                 ReportPropertyChanging("MiddleName");
-                _MiddleName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MiddleName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("MiddleName");
                 OnMiddleNameChanged();
             }
@@ -310,7 +310,7 @@ namespace ExecutiveDashboard.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String LastName
         {
@@ -322,7 +322,7 @@ namespace ExecutiveDashboard.Web
             {
                 OnLastNameChanging(value);
                 ReportPropertyChanging("LastName");
-                _LastName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _LastName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("LastName");
                 OnLastNameChanged();
             }
@@ -334,7 +334,7 @@ namespace ExecutiveDashboard.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Boolean> NameStyle
         {
@@ -346,7 +346,7 @@ namespace ExecutiveDashboard.Web
             {
                 OnNameStyleChanging(value);
                 ReportPropertyChanging("NameStyle");
-                _NameStyle = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _NameStyle = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("NameStyle");
                 OnNameStyleChanged();
             }
@@ -358,7 +358,7 @@ namespace ExecutiveDashboard.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> BirthDate
         {
@@ -370,7 +370,7 @@ namespace ExecutiveDashboard.Web
             {
                 OnBirthDateChanging(value);
                 ReportPropertyChanging("BirthDate");
-                _BirthDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _BirthDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("BirthDate");
                 OnBirthDateChanged();
             }
@@ -382,7 +382,7 @@ namespace ExecutiveDashboard.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MaritalStatus
         {
@@ -394,7 +394,7 @@ namespace ExecutiveDashboard.Web
             {
                 OnMaritalStatusChanging(value);
                 ReportPropertyChanging("MaritalStatus");
-                _MaritalStatus = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MaritalStatus = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("MaritalStatus");
                 OnMaritalStatusChanged();
             }
@@ -406,7 +406,7 @@ namespace ExecutiveDashboard.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Suffix
         {
@@ -418,7 +418,7 @@ namespace ExecutiveDashboard.Web
             {
                 OnSuffixChanging(value);
                 ReportPropertyChanging("Suffix");
-                _Suffix = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Suffix = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Suffix");
                 OnSuffixChanged();
             }
@@ -430,7 +430,7 @@ namespace ExecutiveDashboard.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Gender
         {
@@ -442,7 +442,7 @@ namespace ExecutiveDashboard.Web
             {
                 OnGenderChanging(value);
                 ReportPropertyChanging("Gender");
-                _Gender = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Gender = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Gender");
                 OnGenderChanged();
             }
@@ -454,7 +454,7 @@ namespace ExecutiveDashboard.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String EmailAddress
         {
@@ -466,7 +466,7 @@ namespace ExecutiveDashboard.Web
             {
                 OnEmailAddressChanging(value);
                 ReportPropertyChanging("EmailAddress");
-                _EmailAddress = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _EmailAddress = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("EmailAddress");
                 OnEmailAddressChanged();
             }
@@ -478,7 +478,7 @@ namespace ExecutiveDashboard.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Decimal> YearlyIncome
         {
@@ -490,7 +490,7 @@ namespace ExecutiveDashboard.Web
             {
                 OnYearlyIncomeChanging(value);
                 ReportPropertyChanging("YearlyIncome");
-                _YearlyIncome = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _YearlyIncome = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("YearlyIncome");
                 OnYearlyIncomeChanged();
             }
@@ -502,7 +502,7 @@ namespace ExecutiveDashboard.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Byte> TotalChildren
         {
@@ -514,7 +514,7 @@ namespace ExecutiveDashboard.Web
             {
                 OnTotalChildrenChanging(value);
                 ReportPropertyChanging("TotalChildren");
-                _TotalChildren = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TotalChildren = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TotalChildren");
                 OnTotalChildrenChanged();
             }
@@ -526,7 +526,7 @@ namespace ExecutiveDashboard.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Byte> NumberChildrenAtHome
         {
@@ -538,7 +538,7 @@ namespace ExecutiveDashboard.Web
             {
                 OnNumberChildrenAtHomeChanging(value);
                 ReportPropertyChanging("NumberChildrenAtHome");
-                _NumberChildrenAtHome = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _NumberChildrenAtHome = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("NumberChildrenAtHome");
                 OnNumberChildrenAtHomeChanged();
             }
@@ -550,7 +550,7 @@ namespace ExecutiveDashboard.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String EnglishEducation
         {
@@ -562,7 +562,7 @@ namespace ExecutiveDashboard.Web
             {
                 OnEnglishEducationChanging(value);
                 ReportPropertyChanging("EnglishEducation");
-                _EnglishEducation = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _EnglishEducation = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("EnglishEducation");
                 OnEnglishEducationChanged();
             }
@@ -574,7 +574,7 @@ namespace ExecutiveDashboard.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SpanishEducation
         {
@@ -586,7 +586,7 @@ namespace ExecutiveDashboard.Web
             {
                 OnSpanishEducationChanging(value);
                 ReportPropertyChanging("SpanishEducation");
-                _SpanishEducation = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SpanishEducation = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("SpanishEducation");
                 OnSpanishEducationChanged();
             }
@@ -598,7 +598,7 @@ namespace ExecutiveDashboard.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String FrenchEducation
         {
@@ -610,7 +610,7 @@ namespace ExecutiveDashboard.Web
             {
                 OnFrenchEducationChanging(value);
                 ReportPropertyChanging("FrenchEducation");
-                _FrenchEducation = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _FrenchEducation = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("FrenchEducation");
                 OnFrenchEducationChanged();
             }
@@ -622,7 +622,7 @@ namespace ExecutiveDashboard.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String EnglishOccupation
         {
@@ -634,7 +634,7 @@ namespace ExecutiveDashboard.Web
             {
                 OnEnglishOccupationChanging(value);
                 ReportPropertyChanging("EnglishOccupation");
-                _EnglishOccupation = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _EnglishOccupation = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("EnglishOccupation");
                 OnEnglishOccupationChanged();
             }
@@ -646,7 +646,7 @@ namespace ExecutiveDashboard.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SpanishOccupation
         {
@@ -658,7 +658,7 @@ namespace ExecutiveDashboard.Web
             {
                 OnSpanishOccupationChanging(value);
                 ReportPropertyChanging("SpanishOccupation");
-                _SpanishOccupation = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SpanishOccupation = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("SpanishOccupation");
                 OnSpanishOccupationChanged();
             }
@@ -670,7 +670,7 @@ namespace ExecutiveDashboard.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String FrenchOccupation
         {
@@ -682,7 +682,7 @@ namespace ExecutiveDashboard.Web
             {
                 OnFrenchOccupationChanging(value);
                 ReportPropertyChanging("FrenchOccupation");
-                _FrenchOccupation = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _FrenchOccupation = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("FrenchOccupation");
                 OnFrenchOccupationChanged();
             }
@@ -694,7 +694,7 @@ namespace ExecutiveDashboard.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String HouseOwnerFlag
         {
@@ -706,7 +706,7 @@ namespace ExecutiveDashboard.Web
             {
                 OnHouseOwnerFlagChanging(value);
                 ReportPropertyChanging("HouseOwnerFlag");
-                _HouseOwnerFlag = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _HouseOwnerFlag = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("HouseOwnerFlag");
                 OnHouseOwnerFlagChanged();
             }
@@ -718,7 +718,7 @@ namespace ExecutiveDashboard.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Byte> NumberCarsOwned
         {
@@ -730,7 +730,7 @@ namespace ExecutiveDashboard.Web
             {
                 OnNumberCarsOwnedChanging(value);
                 ReportPropertyChanging("NumberCarsOwned");
-                _NumberCarsOwned = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _NumberCarsOwned = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("NumberCarsOwned");
                 OnNumberCarsOwnedChanged();
             }
@@ -742,7 +742,7 @@ namespace ExecutiveDashboard.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String AddressLine1
         {
@@ -754,7 +754,7 @@ namespace ExecutiveDashboard.Web
             {
                 OnAddressLine1Changing(value);
                 ReportPropertyChanging("AddressLine1");
-                _AddressLine1 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _AddressLine1 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("AddressLine1");
                 OnAddressLine1Changed();
             }
@@ -766,7 +766,7 @@ namespace ExecutiveDashboard.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String AddressLine2
         {
@@ -778,7 +778,7 @@ namespace ExecutiveDashboard.Web
             {
                 OnAddressLine2Changing(value);
                 ReportPropertyChanging("AddressLine2");
-                _AddressLine2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _AddressLine2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("AddressLine2");
                 OnAddressLine2Changed();
             }
@@ -790,7 +790,7 @@ namespace ExecutiveDashboard.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Phone
         {
@@ -802,7 +802,7 @@ namespace ExecutiveDashboard.Web
             {
                 OnPhoneChanging(value);
                 ReportPropertyChanging("Phone");
-                _Phone = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Phone = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Phone");
                 OnPhoneChanged();
             }
@@ -814,7 +814,7 @@ namespace ExecutiveDashboard.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> DateFirstPurchase
         {
@@ -826,7 +826,7 @@ namespace ExecutiveDashboard.Web
             {
                 OnDateFirstPurchaseChanging(value);
                 ReportPropertyChanging("DateFirstPurchase");
-                _DateFirstPurchase = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DateFirstPurchase = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DateFirstPurchase");
                 OnDateFirstPurchaseChanged();
             }
@@ -838,7 +838,7 @@ namespace ExecutiveDashboard.Web
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CommuteDistance
         {
@@ -850,7 +850,7 @@ namespace ExecutiveDashboard.Web
             {
                 OnCommuteDistanceChanging(value);
                 ReportPropertyChanging("CommuteDistance");
-                _CommuteDistance = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _CommuteDistance = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("CommuteDistance");
                 OnCommuteDistanceChanged();
             }

@@ -8,8 +8,8 @@ namespace ExecutiveDashboard.Web
 	//------------------------------------------------------------------------------
 	
 	using System;
-	using System.Data.Objects;
-	using System.Data.Objects.DataClasses;
+	using System.Data.Entity.Core.Objects;
+	using System.Data.Entity.Core.Objects.DataClasses;
 	using System.Linq;
 	using System.Runtime.Serialization;
 	using System.Xml.Serialization;

@@ -4,10 +4,10 @@ namespace ExecutiveDashboard.Web {
     
     
     [System.SerializableAttribute()]
-    [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="AdventureWorksDWAZ2008R2XLabsModel", Name="DimDate")]
+    [System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="AdventureWorksDWAZ2008R2XLabsModel", Name="DimDate")]
     [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(DimDate.DimDateMetadata))]
-    public class DimDate : System.Data.Objects.DataClasses.EntityObject {
+    public class DimDate : System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         
         /// <summary>
         /// The byte and short widths here mirror the column types. A value that does not fit cannot
@@ -95,7 +95,7 @@ namespace ExecutiveDashboard.Web {
             return dimDate;
         }
         
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public byte CalendarQuarter {
             get {
@@ -107,12 +107,12 @@ namespace ExecutiveDashboard.Web {
                 // write. Non-key setters have no equality check, so assigning the current value
                 // still raises both notifications.
                 this.ReportPropertyChanging("CalendarQuarter");
-                this.CalendarQuarterField = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.CalendarQuarterField = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CalendarQuarter");
             }
         }
         
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public byte CalendarSemester {
             get {
@@ -120,12 +120,12 @@ namespace ExecutiveDashboard.Web {
             }
             set {
                 this.ReportPropertyChanging("CalendarSemester");
-                this.CalendarSemesterField = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.CalendarSemesterField = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CalendarSemester");
             }
         }
         
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public short CalendarYear {
             get {
@@ -133,7 +133,7 @@ namespace ExecutiveDashboard.Web {
             }
             set {
                 this.ReportPropertyChanging("CalendarYear");
-                this.CalendarYearField = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.CalendarYearField = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CalendarYear");
             }
         }
@@ -143,7 +143,7 @@ namespace ExecutiveDashboard.Web {
         /// when a key property is changed, so the setter only does anything when the value actually
         /// differs.
         /// </summary>
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int DateKey {
             get {
@@ -154,13 +154,13 @@ namespace ExecutiveDashboard.Web {
                 // re-setting the same key on a tracked entity would report a key change and throw.
                 if (this.DateKeyField != value) {
                     this.ReportPropertyChanging("DateKey");
-                    this.DateKeyField = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.DateKeyField = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("DateKey");
                 }
             }
         }
         
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public byte DayNumberOfMonth {
             get {
@@ -168,12 +168,12 @@ namespace ExecutiveDashboard.Web {
             }
             set {
                 this.ReportPropertyChanging("DayNumberOfMonth");
-                this.DayNumberOfMonthField = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.DayNumberOfMonthField = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("DayNumberOfMonth");
             }
         }
         
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public byte DayNumberOfWeek {
             get {
@@ -181,12 +181,12 @@ namespace ExecutiveDashboard.Web {
             }
             set {
                 this.ReportPropertyChanging("DayNumberOfWeek");
-                this.DayNumberOfWeekField = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.DayNumberOfWeekField = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("DayNumberOfWeek");
             }
         }
         
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public short DayNumberOfYear {
             get {
@@ -194,12 +194,12 @@ namespace ExecutiveDashboard.Web {
             }
             set {
                 this.ReportPropertyChanging("DayNumberOfYear");
-                this.DayNumberOfYearField = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.DayNumberOfYearField = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("DayNumberOfYear");
             }
         }
         
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string EnglishDayNameOfWeek {
             get {
@@ -209,12 +209,12 @@ namespace ExecutiveDashboard.Web {
                 this.ReportPropertyChanging("EnglishDayNameOfWeek");
                 // The false argument makes SetValidValue reject null for this non-nullable column
                 // by throwing, so null never reaches the field. An empty string is still accepted.
-                this.EnglishDayNameOfWeekField = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this.EnglishDayNameOfWeekField = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("EnglishDayNameOfWeek");
             }
         }
         
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string EnglishMonthName {
             get {
@@ -222,12 +222,12 @@ namespace ExecutiveDashboard.Web {
             }
             set {
                 this.ReportPropertyChanging("EnglishMonthName");
-                this.EnglishMonthNameField = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this.EnglishMonthNameField = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("EnglishMonthName");
             }
         }
         
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public byte FiscalQuarter {
             get {
@@ -235,12 +235,12 @@ namespace ExecutiveDashboard.Web {
             }
             set {
                 this.ReportPropertyChanging("FiscalQuarter");
-                this.FiscalQuarterField = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.FiscalQuarterField = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("FiscalQuarter");
             }
         }
         
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public byte FiscalSemester {
             get {
@@ -248,12 +248,12 @@ namespace ExecutiveDashboard.Web {
             }
             set {
                 this.ReportPropertyChanging("FiscalSemester");
-                this.FiscalSemesterField = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.FiscalSemesterField = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("FiscalSemester");
             }
         }
         
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public short FiscalYear {
             get {
@@ -261,12 +261,12 @@ namespace ExecutiveDashboard.Web {
             }
             set {
                 this.ReportPropertyChanging("FiscalYear");
-                this.FiscalYearField = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.FiscalYearField = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("FiscalYear");
             }
         }
         
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string FrenchDayNameOfWeek {
             get {
@@ -274,12 +274,12 @@ namespace ExecutiveDashboard.Web {
             }
             set {
                 this.ReportPropertyChanging("FrenchDayNameOfWeek");
-                this.FrenchDayNameOfWeekField = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this.FrenchDayNameOfWeekField = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("FrenchDayNameOfWeek");
             }
         }
         
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string FrenchMonthName {
             get {
@@ -287,12 +287,12 @@ namespace ExecutiveDashboard.Web {
             }
             set {
                 this.ReportPropertyChanging("FrenchMonthName");
-                this.FrenchMonthNameField = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this.FrenchMonthNameField = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("FrenchMonthName");
             }
         }
         
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.DateTime FullDateAlternateKey {
             get {
@@ -300,12 +300,12 @@ namespace ExecutiveDashboard.Web {
             }
             set {
                 this.ReportPropertyChanging("FullDateAlternateKey");
-                this.FullDateAlternateKeyField = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.FullDateAlternateKeyField = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("FullDateAlternateKey");
             }
         }
         
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public byte MonthNumberOfYear {
             get {
@@ -313,12 +313,12 @@ namespace ExecutiveDashboard.Web {
             }
             set {
                 this.ReportPropertyChanging("MonthNumberOfYear");
-                this.MonthNumberOfYearField = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.MonthNumberOfYearField = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("MonthNumberOfYear");
             }
         }
         
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string SpanishDayNameOfWeek {
             get {
@@ -326,12 +326,12 @@ namespace ExecutiveDashboard.Web {
             }
             set {
                 this.ReportPropertyChanging("SpanishDayNameOfWeek");
-                this.SpanishDayNameOfWeekField = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this.SpanishDayNameOfWeekField = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("SpanishDayNameOfWeek");
             }
         }
         
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string SpanishMonthName {
             get {
@@ -339,12 +339,12 @@ namespace ExecutiveDashboard.Web {
             }
             set {
                 this.ReportPropertyChanging("SpanishMonthName");
-                this.SpanishMonthNameField = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                this.SpanishMonthNameField = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("SpanishMonthName");
             }
         }
         
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public byte WeekNumberOfYear {
             get {
@@ -352,7 +352,7 @@ namespace ExecutiveDashboard.Web {
             }
             set {
                 this.ReportPropertyChanging("WeekNumberOfYear");
-                this.WeekNumberOfYearField = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.WeekNumberOfYearField = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("WeekNumberOfYear");
             }
         }
@@ -364,18 +364,18 @@ namespace ExecutiveDashboard.Web {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.Xml.Serialization.SoapIgnoreAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        [System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("AdventureWorksDWAZ2008R2XLabsModel", "FK_FactInternetSalesQuota_DimDate", "FactInternetSalesQuota")]
-        public System.Data.Objects.DataClasses.EntityCollection<FactInternetSalesQuota> FactInternetSalesQuota {
+        [System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("AdventureWorksDWAZ2008R2XLabsModel", "FK_FactInternetSalesQuota_DimDate", "FactInternetSalesQuota")]
+        public System.Data.Entity.Core.Objects.DataClasses.EntityCollection<FactInternetSalesQuota> FactInternetSalesQuota {
             get {
                 // The collection comes from the relationship manager, not from a field. The getter
                 // returns the same tracked collection, not a null.
-                return ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<FactInternetSalesQuota>("AdventureWorksDWAZ2008R2XLabsModel.FK_FactInternetSalesQuota_DimDate", "FactInternetSalesQuota");
+                return ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<FactInternetSalesQuota>("AdventureWorksDWAZ2008R2XLabsModel.FK_FactInternetSalesQuota_DimDate", "FactInternetSalesQuota");
             }
             set {
                 // A null assignment is ignored and leaves the existing collection in place, so
                 // this setter can never clear the relationship.
                 if (value != null) {
-                    ((System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<FactInternetSalesQuota>("AdventureWorksDWAZ2008R2XLabsModel.FK_FactInternetSalesQuota_DimDate", "FactInternetSalesQuota", value);
+                    ((System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<FactInternetSalesQuota>("AdventureWorksDWAZ2008R2XLabsModel.FK_FactInternetSalesQuota_DimDate", "FactInternetSalesQuota", value);
                 }
             }
         }
@@ -435,9 +435,9 @@ namespace ExecutiveDashboard.Web {
     /// </summary>
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="AdventureWorksDWAZ2008R2XLabsModel", Name="DimDepartmentGroup")]
+    [System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="AdventureWorksDWAZ2008R2XLabsModel", Name="DimDepartmentGroup")]
     [System.ComponentModel.DataAnnotations.MetadataTypeAttribute(typeof(DimDepartmentGroup.DimDepartmentGroupMetadata))]
-    public class DimDepartmentGroup : System.Data.Objects.DataClasses.EntityObject {
+    public class DimDepartmentGroup : System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         
         private int DepartmentGroupKeyField;
         
@@ -461,7 +461,7 @@ namespace ExecutiveDashboard.Web {
             return dimDepartmentGroup;
         }
         
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int DepartmentGroupKey {
             get {
@@ -470,13 +470,13 @@ namespace ExecutiveDashboard.Web {
             set {
                 if (this.DepartmentGroupKeyField != value) {
                     this.ReportPropertyChanging("DepartmentGroupKey");
-                    this.DepartmentGroupKeyField = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.DepartmentGroupKeyField = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("DepartmentGroupKey");
                 }
             }
         }
         
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string DepartmentGroupName {
             get {
@@ -486,12 +486,12 @@ namespace ExecutiveDashboard.Web {
                 this.ReportPropertyChanging("DepartmentGroupName");
                 // The true argument lets null through, which matches IsNullable=true. It also
                 // means a group name may be absent.
-                this.DepartmentGroupNameField = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this.DepartmentGroupNameField = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("DepartmentGroupName");
             }
         }
         
-        [System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Nullable<int> ParentDepartmentGroupKey {
             get {
@@ -499,7 +499,7 @@ namespace ExecutiveDashboard.Web {
             }
             set {
                 this.ReportPropertyChanging("ParentDepartmentGroupKey");
-                this.ParentDepartmentGroupKeyField = System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this.ParentDepartmentGroupKeyField = System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ParentDepartmentGroupKey");
             }
         }
