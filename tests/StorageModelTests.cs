@@ -9,7 +9,7 @@ namespace ExecutiveDashboard.Web.Tests
     public class StorageModelTests
     {
         private const string SqlServer =
-            "metadata=res://*/AdventureWorksDWAZ2008R2XLabs.csdl|res://*/AdventureWorksDWAZ2008R2XLabs.ssdl|res://*/AdventureWorksDWAZ2008R2XLabs.msl;" +
+            "metadata=res://ExecutiveDashboard.Web/AdventureWorksDWAZ2008R2XLabs.csdl|res://ExecutiveDashboard.Web/AdventureWorksDWAZ2008R2XLabs.ssdl|res://ExecutiveDashboard.Web/AdventureWorksDWAZ2008R2XLabs.msl;" +
             "provider=System.Data.SqlClient;provider connection string=\"Data Source=localhost;Initial Catalog=AdventureWorksDWAZ2008R2XLabs;Integrated Security=True\"";
 
         [Fact]
