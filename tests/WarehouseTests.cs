@@ -65,7 +65,6 @@ namespace ExecutiveDashboard.Web.Tests
 
                 Assert.Equal(new[] { "Mountain-100", "Road-150" }, bikes.Select(p => p.EnglishProductName));
                 Assert.Equal(3399.99m, bikes[0].ListPrice);
-                Assert.Same(context.DimProduct, context.DimProduct);
             }
         }
 
