@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Configuration;
 using System.Data.Entity.Core.EntityClient;
-using System.Data.Entity.Core.Objects;
 using System.Data.Entity.Core.Objects.DataClasses;
 using System.Linq;
 using System.Reflection;
