@@ -36,8 +36,8 @@ namespace ExecutiveDashboard.Web
                 {
                     OnDBVersionChanging(value);
                     ReportPropertyChanging("DBVersion");
-                    // Passing false rejects null, matching IsNullable=false on the key. A null
-                    // DBVersion throws here instead of at save.
+                    // Passing false rejects null, matching IsNullable=false on the key. Once the key
+                    // holds a value, a null DBVersion throws here instead of at save.
                     _DBVersion = StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("DBVersion");
                     OnDBVersionChanged();
