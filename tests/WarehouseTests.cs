@@ -145,7 +145,7 @@ namespace ExecutiveDashboard.Web.Tests
         }
 
         [Fact]
-        public void ContextRulesTheJobsRestOn()
+        public void ContextCachesSetsGuardsTrackedEntitiesAndKeysAndEndsLazyLoadingOnDispose()
         {
             DimSalesTerritory territory;
             using (AdventureWorksDWAZ2008R2XLabsEntities context = new AdventureWorksDWAZ2008R2XLabsEntities())
